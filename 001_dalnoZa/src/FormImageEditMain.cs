@@ -1,0 +1,545 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Resources;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using dalnoZa.Tools.ImageProcess;
+
+namespace dalnoZa
+{
+	public partial class FormSlideCtrPanel : Form
+	{
+		private FormImageEditMain _mainform;
+
+		private Label label0;
+
+		private Label label1;
+
+		private Label label2;
+
+		private Label toolBarButton1;
+
+		private Label toolBarButton4;
+
+		private Label toolBarButton2;
+
+		public Label lblLeft;
+
+		public Label lblRight;
+
+		public Label lblPause;
+
+		public ToolTip toolTip1;
+
+		private Label labelphotoexplorer;
+
+		private int X;
+
+		private int Y;
+
+		private int X1;
+
+		private int X2;
+
+		private IContainer components;
+
+		// dalnoZa.FormSlideCtrPanel
+		public FormSlideCtrPanel()
+		{
+			InitializeComponent();
+			// Wheel events are routed to form_MouseWheel so the panel reacts to the wheel while it
+			// has focus.
+			MouseWheel += new MouseEventHandler(form_MouseWheel);
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		public void SetFormImageEditMain(FormImageEditMain fMain)
+		{
+			_mainform = fMain;
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		private void lblCloseWindow_MouseDown(object sender, MouseEventArgs e)
+		{
+			Close();
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		private void lblCancelSlideShow_Click(object sender, EventArgs e)
+		{
+			// These handlers assume SetFormImageEditMain has been called; with _mainform still
+			// null they throw.
+			_mainform.CancelSlideShow();
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		private void lblZoomExtend_Click(object sender, EventArgs e)
+		{
+			_mainform.ZoomFit();
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		private void lblZoom100_Click(object sender, EventArgs e)
+		{
+			_mainform.Zoom100();
+		}
+
+		// dalnoZa.FormSlideCtrPanel
+		private void toolBarButtonRotate_Click(object sender, EventArgs e)
+		{
+			_mainform.movenext();
+		}
+	}
+
+	public partial class FormImageEditMain : Form
+	{
+		private ArrayList FormList;
+
+		private int curFormIndex;
+
+		private PhotoViewer curphotoViewer;
+
+		private bool MouseWheelFlag;
+
+		private ImageCash mycash;
+
+		private FormMenu FrmMenu;
+
+		public FormSlideShow formSlideShow;
+
+		public FormSlideCtrPanel frm;
+
+		private Panel pnlTask;
+
+		private Splitter splitter1;
+
+		private Panel pnlContainer;
+
+		private Splitter splitter3;
+
+		private Panel panel1;
+
+		private element.Contol.SlidePanelCtrl slidePanelCtrl1;
+
+		private dalnoZa.panes.PaneCaption paneCaption1;
+
+		private Timer timer1;
+
+		private ToolTip toolTip1;
+
+		private SaveFileDialog saveFileDialog1;
+
+		private dalnoZa.panes.PaneCaption paneCaption2;
+
+		private Panel panRight;
+
+		private NJFLib.Controls.CollapsibleSplitter collapsibleSplitter1;
+
+		private PictureScrollPanel PictureContainer;
+
+		private Timer timerSearchoperation;
+
+		private Panel pnlUploadRight;
+
+		private ListView listviewUploadfiles;
+
+		private ColumnHeader columnHeader3;
+
+		private ColumnHeader columnHeader4;
+
+		private ImageList imageListSystemIcons;
+
+		private ColumnHeader columnHeader5;
+
+		private Timer timerfileadd;
+
+		private ToolStrip toolBarthumbnail;
+
+		private ToolStripButton fePingYin;
+
+		private ToolStripSeparator toolStripSeparator3;
+
+		private ToolStripButton feShunXu;
+
+		[DllImport("user32", EntryPoint = "LockWindowUpdate")]
+		public static extern int LockWindowUpdate(IntPtr hWnd);
+
+		private string operation = "";
+
+		public string imagePath = "";
+
+		public string imageFileName = "";
+
+		private int curformindex = 0;
+
+		private bool isfirsttimeopen = true;
+
+		private bool actionFlag = false;
+
+		private bool FullScreenFlag = false;
+
+		private IContainer components = null;
+
+		private FormState fformstate = new FormState();
+
+		// dalnoZa.FormImageEditMain
+		public FormImageEditMain()
+		{
+			// The registry is a single shared instance, so the view type set here is also what
+			// FormMenu reads when it is built a few lines below.
+			RegisterClass myregclss = RegisterClass.getInstance();
+			// An empty or null view type means no other window has claimed one yet; only then is
+			// this window's own type set, so an existing value is never overwritten.
+			if (myregclss.ViewType == "" || myregclss.ViewType == null)
+			{
+				myregclss.ViewType = "eidtimage";
+			}
+			// Registered before InitializeComponent so other windows can reach this form through
+			// the registry even while its controls are being created.
+			myregclss.FrmImageEditMain = this;
+			InitializeComponent();
+			MouseWheel += new MouseEventHandler(form_MouseWheel);
+			PictureContainer.ShowToolBar(false);
+			// One PhotoViewer is shared by the scroll container, the side menu and the registry;
+			// all three must get the same instance so edits from any of them act on the shown
+			// image.
+			curphotoViewer = new PhotoViewer();
+			PictureContainer.SetPictureBox(curphotoViewer);
+			PictureContainer.SetPictureBoxBackColor(SystemColors.AppWorkspace);
+			// FormMenu must be constructed after the view type is set above, because its
+			// constructor picks its tool mode from that value.
+			FrmMenu = new FormMenu();
+			// A form hosted inside a panel must not be top level, or adding it to
+			// panRight.Controls throws.
+			FrmMenu.TopLevel = false;
+			FrmMenu.FormBorderStyle = FormBorderStyle.None;
+			FrmMenu.Dock = DockStyle.Fill;
+			FrmMenu.SetPhotoViewer(curphotoViewer);
+			FrmMenu.Visible = true;
+			panRight.Controls.Add(FrmMenu);
+			myregclss.CurPhotoViewer = curphotoViewer;
+			// The field starts empty, so a new action guid is generated for every new editor
+			// window.
+			if (operation == "")
+			{
+				operation = ImageLib.util.GlobalActionHash.GenerateGuid();
+			}
+			// Publishes this window's guid as the global current one; a later window replaces it.
+			RegisterClass.SetGlobalActionGuid(operation);
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void FormImageEditMain_Load(object sender, EventArgs e)
+		{
+		}
+
+		// dalnoZa.FormImageEditMain
+		public void DisplayActiveImage()
+		{
+			// Redisplays whatever index is current without changing it.
+			DisplayImage(curFormIndex);
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void fFrmImageEditMain_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		{
+		}
+
+		// dalnoZa.FormImageEditMain
+		public void SetImageFileName(string FileName)
+		{
+			imageFileName = FileName;
+		}
+
+		// dalnoZa.FormImageEditMain
+		public void SetImagePath(string Path)
+		{
+			imagePath = Path;
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void fToolBar1_buttonRotateLeft(object sender, EventArgs e)
+		{
+			RotateLeft();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void fToolBar1_buttonRotateRight(object sender, EventArgs e)
+		{
+			RotateRight();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void slidePanelCtrl1_SlideShowClick(object sender, EventArgs e)
+		{
+			SlideShow();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void fToolBarmain_ToolbarFullscreenClick(object sender, EventArgs e)
+		{
+			FullScreen();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void fPhotoViewer_ActionFinished(object sender, ActionFinishedEventArgs e)
+		{
+			WriteStatusBar();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void OnToolBarMain_GGotFocus(object sender, EventArgs e)
+		{
+			PictureContainer.Focus();
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void buttonUpload_Click(object sender, EventArgs e)
+		{
+		}
+
+		// dalnoZa.FormImageEditMain
+		private void timer2_Tick(object sender, EventArgs e)
+		{
+			Cursor.Current = Cursors.Default;
+		}
+	}
+
+	public partial class FormSlideShow : Form
+	{
+		public PictureScrollPanel pictureScrollPanel1;
+
+		private FormImageEditMain _mainform;
+
+		private Timer timer1;
+
+		private Timer timer2;
+
+		private Timer speedChange;
+
+		private IContainer components;
+
+		private string showMode = "";
+
+		// dalnoZa.FormSlideShow
+		public FormSlideShow()
+		{
+			InitializeComponent();
+		}
+
+		private int tickCount = 0;
+
+		private int MAX_TICK_COUNT = 0;
+
+		/// <summary>
+		/// In milliseconds: 3000 is three seconds per slide.
+		/// </summary>
+		private int slideShowInterval = 3000;
+
+		private int slideShowStartInterval = 1;
+
+		public int PauseOrPlay
+		{
+			get;
+			set;
+		}
+
+		// dalnoZa.FormSlideShow
+		public FormSlideShow(PictureScrollPanel pScrollPanel, FormImageEditMain fMain)
+		{
+			InitializeComponent();
+			MouseWheel += new MouseEventHandler(form_MouseWheel);
+			pictureScrollPanel1 = pScrollPanel;
+			_mainform = fMain;
+			// The scroll panel is passed in from the editor rather than created here, so hiding
+			// its border also changes it for its owner.
+			pictureScrollPanel1.ShowPanel2Border(false);
+		}
+
+		// dalnoZa.FormSlideShow
+		private void FormSlideShow_Load(object sender, EventArgs e)
+		{
+			// Runs on Load, so the editor's track bar is synced each time the slide show form is
+			// first shown.
+			_mainform.SetSlideTrackBarValue();
+		}
+
+		// dalnoZa.FormSlideShow
+		private void fToolbarSlideCtr_ToolbarFastForwardClick(object sender, EventArgs e)
+		{
+			_mainform.movenext();
+		}
+
+		// dalnoZa.FormSlideShow
+		private void fToolbarSlideCtr_ToolbarCancelSlideShowClick(object sender, EventArgs e)
+		{
+			_mainform.CancelSlideShow();
+		}
+
+		// dalnoZa.FormSlideShow
+		public string ShowMode
+		{
+			set
+			{
+				this.showMode = value;
+			}
+		}
+	}
+
+	public partial class RegisterClass
+	{
+		/// <summary>
+		/// Single instance returned by getInstance; every form shares the state held here.
+		/// </summary>
+		private static RegisterClass registerClass;
+
+		private SaveFileDialog saveFileDialog1;
+
+		private OpenFileDialog openFileDialog1;
+
+		private Button buttonPrint;
+
+		private ExtensibleDialogs.OpenFileDialog openFileDialog2;
+
+		private FlyWebBrowser curWebBrowser;
+
+		private CustomControls.BelriniaComboBox adderssComboBox;
+
+		private ToolStripProgressBar toolStripProgressBar1;
+
+		private FormFileExplorer frmFileExplorer;
+
+		private FormImageEditMain frmImageEditMain;
+
+		public static string[] p_FilePattern;
+
+		/// <summary>
+		/// MyAlbumFolder is get-only and this field is never assigned in the shown code, so its
+		/// value stays null here.
+		/// </summary>
+		private string myAlbumFolder;
+
+		private string viewType;
+
+		private PhotoViewer curphotoViewer;
+
+		/// <summary>
+		/// JPEG quality on the usual 0 to 100 scale; 95 is the default until JpegQulity is set.
+		/// </summary>
+		private long jpegQulity = 95;
+
+		private FormMain frmMain;
+
+		// dalnoZa.RegisterClass
+		private RegisterClass()
+		{
+		}
+
+		// dalnoZa.RegisterClass
+		public FlyWebBrowser CurWebBrowser
+		{
+			set
+			{
+				curWebBrowser = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public CustomControls.BelriniaComboBox UrlAddressComboBox
+		{
+			set
+			{
+				this.adderssComboBox = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public ToolStripProgressBar ToolStripProgressBar
+		{
+			set
+			{
+				this.toolStripProgressBar1 = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public FormFileExplorer FrmFileExplorer
+		{
+			set
+			{
+				frmFileExplorer = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public FormImageEditMain FrmImageEditMain
+		{
+			set
+			{
+				this.frmImageEditMain = value;
+			}
+		}
+
+		//dalnoZa.RegisterClass
+		public string MyAlbumFolder
+		{
+			get;
+		}
+
+		// dalnoZa.RegisterClass
+		public string ViewType
+		{
+			get
+			{
+				return viewType;
+			}
+			set
+			{
+				viewType = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public FormMain FrmMain
+		{
+			set
+			{
+				this.frmMain = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public void SetToolBarState(int state)
+		{
+			// Throws if FrmMain has not been set before this call.
+			frmMain.SetButtonstate(state);
+		}
+
+		// dalnoZa.RegisterClass
+		public PhotoViewer CurPhotoViewer
+		{
+			set
+			{
+				curphotoViewer = value;
+			}
+		}
+
+		// dalnoZa.RegisterClass
+		public static void SetGlobalActionGuid(string guid)
+		{
+			// Writes straight to the library's static, so the last caller wins across all windows.
+			ImageLib.util.GlobalActionHash.curguid = guid;
+		}
+
+		//dalnoZa.RegisterClass
+		public long JpegQulity
+		{
+			set
+			{
+				jpegQulity = value;
+			}
+		}
+	}
+}

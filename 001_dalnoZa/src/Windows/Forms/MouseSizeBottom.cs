@@ -1,0 +1,15 @@
+namespace dalnoZa.Windows.Forms;
+
+using System.Windows.Forms;
+
+public partial class MouseSizeBottom : MouseAction
+{
+    /// <summary>
+    /// Only a y offset is kept; this action has no x part.
+    /// </summary>
+    private int offsetY;
+    public MouseSizeBottom(int y)
+    {
+        offsetY = y;
+    }
+}

@@ -1,0 +1,14 @@
+namespace dalnoZa.Windows.Forms
+{
+    public class MouseSizeRight:MouseAction
+    {
+        /// <summary>
+        /// Set once from the constructor argument; no member here changes it.
+        /// </summary>
+        int key;
+        public MouseSizeRight(int key)
+        {
+            this.key = key;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Windows.Forms;
+using System.Resources;
+using dalnoZa.Tools;
+using dalnoZa.Tools.MultiLanguage;
+
+namespace dalnoZa.Tools.ImageProcess
+{
+	public partial class FormSizePage : FormPageBase
+	{
+		int targetWidth = 0;
+        int targetHeight = 0;
+        float scaleFactor = 0F;
+        int sizeMode = 0;
+        IImageProcess1 imageProcess = null;
+
+        /// <summary>
+        /// Runs once before the first FormSizePage is created, so photodesign.Startup is done
+        /// before any instance builds its controls.
+        /// </summary>
+        static FormSizePage()
+        {
+            photodesign.Startup();
+        }
+
+        #region 自动生成代码
+        public FormSizePage()
+		{
+			
+            targetWidth = 0;
+            targetHeight = 0;
+            scaleFactor = 0F;
+            sizeMode = 0;
+            imageProcess = null;
+
+
+            OOOO1l1100l111O1O0l();
+            // Runs after OOOO1l1100l111O1O0l creates the controls, so the scroll panel exists and
+            // is then drawn above its siblings.
+            pictureScrollPanel1.BringToFront();
+
+
+        }
+       
+        #region 自动添加的退出事件
+        void OnExitClick(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+		#endregion	
+		#endregion		
+        #region 自动添加的切换到相对尺寸的事件
+		void OnRelativeSizeSelected(object sender, EventArgs e)
+		{
+            // 0 selects relative size mode, which is also the starting value.
+            sizeMode = 0;
+		}
+        #endregion
+        #region 自动添加的切换到绝对尺寸的事件
+        void OnAbsoluteSizeSelected(object sender, EventArgs e)
+        {
+            // 1 selects absolute size mode.
+            sizeMode = 1;
+        }
+        #endregion
+	}
+}

@@ -80,6 +80,47 @@ public partial class FormFileOpenWay : Form
         InitializeComponent();
     }
 
+    private void FormFileOpenWay_Load(object sender, EventArgs e)
+    {
+        for (int i = 0; i < filetype.Length; i++)
+        {
+            checkedListBoxTypes.Items.Add(filetype[i], ifchecked[i]);
+        }
+    }
+
+    private void SetAllChecked(bool check)
+    {
+        for (int i = 0; i < checkedListBoxTypes.Items.Count; i++)
+        {
+            checkedListBoxTypes.SetItemChecked(i, check);
+        }
+    }
+
+    private void buttonSelectAll_Click(object sender, EventArgs e)
+    {
+        SetAllChecked(true);
+    }
+
+    private void buttonClear_Click(object sender, EventArgs e)
+    {
+        SetAllChecked(false);
+    }
+
+    private void checkBoxAll_CheckedChanged(object sender, EventArgs e)
+    {
+        SetAllChecked(checkBoxAll.Checked);
+    }
+
+    private void buttonOk_Click(object sender, EventArgs e)
+    {
+        for (int i = 0; i < ifchecked.Length; i++)
+        {
+            ifchecked[i] = checkedListBoxTypes.GetItemChecked(i);
+        }
+        DialogResult = DialogResult.OK;
+        Close();
+    }
+
     private void buttonCancel_Click(object sender, EventArgs e)
     {
         Close();

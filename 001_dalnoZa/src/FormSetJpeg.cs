@@ -25,6 +25,34 @@ public partial class FormSetJpeg : Form
         InitializeComponent();
     }
 
+    private void buttonOk_Click(object sender, EventArgs e)
+    {
+        DialogResult = DialogResult.OK;
+        Close();
+    }
+
+    private void trackBarQuality_Scroll(object sender, EventArgs e)
+    {
+        SetQuality(trackBarQuality.Value);
+    }
+
+    private void numericQuality_ValueChanged(object sender, EventArgs e)
+    {
+        SetQuality((int)numericQuality.Value);
+    }
+
+    private void buttonDefault_Click(object sender, EventArgs e)
+    {
+        SetQuality(95);
+    }
+
+    private void SetQuality(int value)
+    {
+        quality = value;
+        trackBarQuality.Value = value;
+        numericQuality.Value = value;
+    }
+
     private void buttonCancel_Click(object sender, EventArgs e)
     {
         Close();

@@ -22,4 +22,9 @@ public partial class FormWaiting : Form
     {
         MyLang.ShowLanguage(this, null);
     }
+
+    private void btnCancel_Click(object sender, EventArgs e)
+    {
+        ifCancel = true;
+    }
 }

@@ -1,0 +1,13 @@
+namespace dalnoZa;
+
+using System;
+using System.Windows.Forms;
+
+internal static class Program
+{
+    [STAThread]
+    private static void Main()
+    {
+        Application.Run(new FormMain());
+    }
+}

@@ -66,6 +66,98 @@ public class BaseForm : Form
         logo = (Bitmap) resources.GetObject("Logo");
         back = (Bitmap) resources.GetObject("Back");
         lastTime = DateTime.Now;
+        FormBorderStyle = FormBorderStyle.None;
+        SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true);
+    }
+
+    /// <summary>
+    /// The minimise, maximise and close buttons (0, 1, 2) at the right of the caption.
+    /// </summary>
+    private Rectangle SysButtonBounds(int index)
+    {
+        int size = captionBarHeight - 8;
+        return new Rectangle(Width - borderRight - (3 - index) * (size + 2), 4, size, size);
+    }
+
+    protected override void OnPaint(PaintEventArgs e)
+    {
+        if (bufferBitmap == null || bufferBitmap.Size != Size)
+        {
+            bufferGraphics?.Dispose();
+            bufferBitmap?.Dispose();
+            bufferBitmap = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1));
+            bufferGraphics = Graphics.FromImage(bufferBitmap);
+        }
+        Graphics g = bufferGraphics;
+        int caption = (int) captionHeight;
+        int middleWidth = Width - borderLeft - borderRight;
+        int middleHeight = Height - caption - borderBottom;
+        g.DrawImage(back, borderLeft, caption, middleWidth, middleHeight);
+        g.DrawImage(topLeft, 0, 0, borderLeft, caption);
+        g.DrawImage(topMiddle, borderLeft, 0, middleWidth, caption);
+        g.DrawImage(topRight, Width - borderRight, 0, borderRight, caption);
+        g.DrawImage(middleLeft, 0, caption, borderLeft, middleHeight);
+        g.DrawImage(middleRight, Width - borderRight, caption, borderRight, middleHeight);
+        g.DrawImage(bottomLeft, 0, Height - borderBottom, borderLeft, borderBottom);
+        g.DrawImage(bottomMiddle, borderLeft, Height - borderBottom, middleWidth, borderBottom);
+        g.DrawImage(bottomRight, Width - borderRight, Height - borderBottom, borderRight, borderBottom);
+        g.DrawImage(logo, borderLeft + 2, 4, caption - 8, caption - 8);
+        TextRenderer.DrawText(g, Text, Font, new Point(borderLeft + caption, (caption - Font.Height) / 2), Color.White);
+        g.DrawImage(sysButtonMin, SysButtonBounds(0));
+        g.DrawImage(sysButtonMax, SysButtonBounds(1));
+        g.DrawImage(sysButtonClose, SysButtonBounds(2));
+        e.Graphics.DrawImage(bufferBitmap, 0, 0);
+    }
+
+    protected override void OnMouseDown(MouseEventArgs e)
+    {
+        base.OnMouseDown(e);
+        if (e.Button != MouseButtons.Left) return;
+        if (e.Y < captionBarHeight)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                if (SysButtonBounds(i).Contains(e.Location)) return;
+            }
+            mouseAction = new MouseDrag(e.X, e.Y);
+        }
+        else if (e.Y >= Height - borderBottom)
+        {
+            mouseAction = new MouseSizeBottom(Height - e.Y);
+        }
+        else if (e.X >= Width - borderRight)
+        {
+            mouseAction = new MouseSizeRight(Width - e.X);
+        }
+    }
+
+    protected override void OnMouseMove(MouseEventArgs e)
+    {
+        base.OnMouseMove(e);
+        Point screen = PointToScreen(e.Location);
+        mouseAction?.Action(screen.X, screen.Y, this);
+    }
+
+    protected override void OnMouseUp(MouseEventArgs e)
+    {
+        base.OnMouseUp(e);
+        if (mouseAction != null)
+        {
+            mouseAction = null;
+            return;
+        }
+        if (SysButtonBounds(0).Contains(e.Location))
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+        else if (SysButtonBounds(1).Contains(e.Location))
+        {
+            WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+        }
+        else if (SysButtonBounds(2).Contains(e.Location))
+        {
+            Close();
+        }
     }
 
     public int xx = 0;

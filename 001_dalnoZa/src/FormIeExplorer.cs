@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using UtilityLibrary;
 using dalnoZa.panes;
 
-public class FormIeExplorer : Form
+public partial class FormIeExplorer : Form
 {
     private IContainer components;
     private Panel panelLeft;
@@ -20,6 +20,12 @@ public class FormIeExplorer : Form
     /// </summary>
     public FlyWebBrowser webBrowser1;
     private WebBrowser webBrowserHidden;
+
+    public FormIeExplorer()
+    {
+        InitializeComponent();
+    }
+
     private void webBrowser_ProgressChanged(object sender,
         WebBrowserProgressChangedEventArgs e)
     {

@@ -7,6 +7,7 @@ public partial class FormMain
     private ToolStrip toolStripMain;
     private ToolStripButton toolStripButtonJpeg;
     private ToolStripButton toolStripButtonFileTypes;
+    private ToolStripButton toolStripButtonWeb;
     private ToolStripButton toolStripButtonAbout;
 
     private void InitializeComponent()
@@ -14,6 +15,7 @@ public partial class FormMain
         this.toolStripMain = new ToolStrip();
         this.toolStripButtonJpeg = new ToolStripButton();
         this.toolStripButtonFileTypes = new ToolStripButton();
+        this.toolStripButtonWeb = new ToolStripButton();
         this.toolStripButtonAbout = new ToolStripButton();
         this.toolStripMain.SuspendLayout();
         this.SuspendLayout();
@@ -23,6 +25,7 @@ public partial class FormMain
         this.toolStripMain.Items.AddRange(new ToolStripItem[] {
             this.toolStripButtonJpeg,
             this.toolStripButtonFileTypes,
+            this.toolStripButtonWeb,
             this.toolStripButtonAbout});
         this.toolStripMain.Name = "toolStripMain";
         // 
@@ -37,6 +40,12 @@ public partial class FormMain
         this.toolStripButtonFileTypes.Name = "toolStripButtonFileTypes";
         this.toolStripButtonFileTypes.Text = "File types";
         this.toolStripButtonFileTypes.Click += new System.EventHandler(this.toolStripButtonFileTypes_Click);
+        // 
+        // toolStripButtonWeb
+        // 
+        this.toolStripButtonWeb.Name = "toolStripButtonWeb";
+        this.toolStripButtonWeb.Text = "Web";
+        this.toolStripButtonWeb.Click += new System.EventHandler(this.toolStripButtonWeb_Click);
         // 
         // toolStripButtonAbout
         // 

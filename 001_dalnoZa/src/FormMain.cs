@@ -26,6 +26,11 @@ public partial class FormMain : Form
         form.ShowDialog(this);
     }
 
+    private void toolStripButtonWeb_Click(object sender, EventArgs e)
+    {
+        new FormIeExplorer().Show();
+    }
+
     private void toolStripButtonAbout_Click(object sender, EventArgs e)
     {
         new FormAbout().ShowDialog(this);

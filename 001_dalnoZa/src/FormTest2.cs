@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 namespace dalnoZa
 {
-	public partial class FormTest : dalnoza.form.StyleForm
+	public partial class FormTest : BaseForm
 	{
 		
 

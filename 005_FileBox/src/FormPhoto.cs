@@ -12,7 +12,7 @@ namespace FileBox
 	/// </summary>
 	static FormPhoto()
 	{
-		LanvaRia.Startup();
+		photodesign.Startup();
 	}
 	public FormPhoto()
 	{

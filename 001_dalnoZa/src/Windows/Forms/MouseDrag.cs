@@ -14,4 +14,12 @@ public partial class MouseDrag : MouseAction
         offsetX = x;
         offsetY = y;
     }
+
+    /// <summary>
+    /// x and y are the pointer on the screen; the form follows it.
+    /// </summary>
+    public override void Action(int x, int y, Form form)
+    {
+        form.Location = new System.Drawing.Point(x - offsetX, y - offsetY);
+    }
 }

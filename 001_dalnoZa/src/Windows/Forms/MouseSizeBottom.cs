@@ -12,4 +12,9 @@ public partial class MouseSizeBottom : MouseAction
     {
         offsetY = y;
     }
+
+    public override void Action(int x, int y, Form form)
+    {
+        form.Height = y - form.Top + offsetY;
+    }
 }

@@ -10,5 +10,10 @@ namespace dalnoZa.Windows.Forms
         {
             this.key = key;
         }
+
+        public override void Action(int x, int y, System.Windows.Forms.Form form)
+        {
+            form.Width = x - form.Left + key;
+        }
     }
 }

@@ -1,0 +1,8 @@
+namespace dalnoZa.Favorites;
+
+public enum FavoritesNodeType
+{
+    Top,
+    Folder,
+    Url
+}

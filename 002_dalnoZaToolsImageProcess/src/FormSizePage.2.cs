@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Resources;
 using dalnoZa.Tools;
-using dalnoZa.Tools.MultiLanguage;
 
 namespace dalnoZa.Tools.ImageProcess
 {
@@ -14,34 +13,7 @@ namespace dalnoZa.Tools.ImageProcess
         int sizeMode = 0;
         IImageProcess1 imageProcess = null;
 
-        /// <summary>
-        /// Runs once before the first FormSizePage is created, so photodesign.Startup is done
-        /// before any instance builds its controls.
-        /// </summary>
-        static FormSizePage()
-        {
-            photodesign.Startup();
-        }
-
         #region 自动生成代码
-        public FormSizePage()
-		{
-			
-            targetWidth = 0;
-            targetHeight = 0;
-            scaleFactor = 0F;
-            sizeMode = 0;
-            imageProcess = null;
-
-
-            OOOO1l1100l111O1O0l();
-            // Runs after OOOO1l1100l111O1O0l creates the controls, so the scroll panel exists and
-            // is then drawn above its siblings.
-            pictureScrollPanel1.BringToFront();
-
-
-        }
-       
         #region 自动添加的退出事件
         void OnExitClick(object sender, EventArgs e)
 		{

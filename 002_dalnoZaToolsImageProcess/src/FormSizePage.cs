@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using dalnoZa.Tools.ImageProcess;
 using MultiLanguage;
 using ImageLib;
-using iTools;
 
 namespace dalnoZa.Tools.ImageProcess
 {
@@ -16,7 +15,7 @@ namespace dalnoZa.Tools.ImageProcess
         static FormSizePage()
         {
             // Runs once per process, before the first page is built or any static member is used.
-            global::BelriniaSoft.Startup();
+            global::photodesign.Startup();
         }
 
         ///<summary>
@@ -27,10 +26,10 @@ namespace dalnoZa.Tools.ImageProcess
         {
             // Zero sizes and rate mean nothing has been computed yet; sizing mode 0 matches the
             // first radio button.
-            m_newWidth = 0;
-            m_newHeight = 0;
-            m_lastRate = 0;
-            m_size = 0;
+            targetWidth = 0;
+            targetHeight = 0;
+            scaleFactor = 0;
+            sizeMode = 0;
             m_outPath = null;
             InitializeComponent();
             // Raise the scroll preview above any controls sharing its area so the picture stays
@@ -53,7 +52,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            m_size = 0;
+            sizeMode = 0;
         }
 
         /// <summary>
@@ -63,7 +62,7 @@ namespace dalnoZa.Tools.ImageProcess
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
             // Mode 1 selects the second sizing mode; mode 0 selects the first.
-            m_size = 1;
+            sizeMode = 1;
         }
     }
 }

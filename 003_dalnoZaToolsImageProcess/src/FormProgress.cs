@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using iTunes;
-using iTools;
 using MultiLanguage;
 using OfficeAppLib;
 

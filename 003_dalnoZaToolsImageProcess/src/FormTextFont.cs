@@ -39,6 +39,17 @@ namespace dalnoZa.Tools.ImageProcess
         }
 
         /// <summary>
+        /// Copies the text box, font and colour controls into FontClasssTemp.
+        /// </summary>
+        private void buOk_Click()
+        {
+            FontClasssTemp.Text = BrushTextbox.Text;
+            FontClasssTemp.Font = new System.Drawing.Font(comboBoxFont.Text, (float)numericFontSize.Value,
+                checkBox1.Checked ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            FontClasssTemp.Color = buttonColor.BackColor;
+        }
+
+        /// <summary>
         /// Any font control change reapplies at once, the same path as the OK button.
         /// </summary>
         private void FontSetting_Changed(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using dalnoZa.Tools;
-using dalnoZa.Tools.AdjustColor;
 using ImageLib;
 
 namespace dalnoZa.Tools.ImageProcess
@@ -11,26 +10,6 @@ namespace dalnoZa.Tools.ImageProcess
         private int CropMode = 0;
         private object cropSource = null;
 
-        /// <summary>
-        /// Runs once, before the first page is constructed or any static member is used.
-        /// </summary>
-        static FormCropPage()
-        {
-            global::LanvaRia.Startup();
-        }
-
-        public FormCropPage()
-        {
-            //
-            // Required for Windows Form Designer support
-            //
-            InitializeComponent();
-            // Raises the panel above sibling controls in the z-order so overlapping controls
-            // cannot hide it.
-            pictureScrollPanel1.BringToFront();
-            pictureScrollPanel1.SetActionButtonVisible(true);
-        }
-        
         private void buttonClose_Click(object sender, System.EventArgs e)
         {
             this.Close();

@@ -1,9 +1,7 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using ToolBase;
 using ImageLib;
 using System.ComponentModel;
-using iTools;
 using MultiLanguage;
 using dalnoZa.Tools;
 using dalnoZa.Tools.ImageProcess;
@@ -51,7 +49,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// </summary>
         public void SetFormCropPage(FormCropPage formCropPage)
         {
-            this.formCropPage = formCropPage;
+            this.cropPage = formCropPage;
         }
 
         public void SetCropMode(bool cropMode)

@@ -2,6 +2,7 @@ namespace dalnoZa.Tools.ImageProcess
 {
     using iTunes;
     using ImageLib.util;
+    using MivoVan;
     using System.Windows.Forms;
 
     public partial class FormPageBase : FormBaseSmall
@@ -11,7 +12,7 @@ namespace dalnoZa.Tools.ImageProcess
 
         static FormPageBase()
         {
-            BelriniaSoft.Startup();
+            photodesign.Startup();
         }
 
         public FormPageBase()

@@ -24,6 +24,7 @@ public partial class FormIeExplorer : Form
     public FormIeExplorer()
     {
         InitializeComponent();
+        RegisterClass.getInstance().CurWebBrowser = webBrowser1;
     }
 
     private void webBrowser_ProgressChanged(object sender,

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -91,6 +92,11 @@ namespace dalnoZa
 		{
 			_mainform.movenext();
 		}
+
+		private void form_MouseWheel(object sender, MouseEventArgs e)
+		{
+			_mainform.form_MouseWheel(sender, e);
+		}
 	}
 
 	public partial class FormImageEditMain : Form
@@ -103,7 +109,7 @@ namespace dalnoZa
 
 		private bool MouseWheelFlag;
 
-		private ImageCash mycash;
+		private ImageCash mycash = new ImageCash();
 
 		private FormMenu FrmMenu;
 
@@ -216,6 +222,7 @@ namespace dalnoZa
 			FrmMenu.TopLevel = false;
 			FrmMenu.FormBorderStyle = FormBorderStyle.None;
 			FrmMenu.Dock = DockStyle.Fill;
+			curphotoViewer.ActionFinished += fPhotoViewer_ActionFinished;
 			FrmMenu.SetPhotoViewer(curphotoViewer);
 			FrmMenu.Visible = true;
 			panRight.Controls.Add(FrmMenu);
@@ -305,6 +312,126 @@ namespace dalnoZa
 		{
 			Cursor.Current = Cursors.Default;
 		}
+
+		/// <summary>
+		/// The first time, FormList gets the photos of imagePath by name and the index becomes that
+		/// of imageFileName. Indexes past either end wrap around.
+		/// </summary>
+		public void DisplayImage(int index)
+		{
+			if (isfirsttimeopen)
+			{
+				isfirsttimeopen = false;
+				var files = new ArrayList();
+				foreach (string pattern in RegisterClass.p_FilePattern)
+				{
+					files.AddRange(System.IO.Directory.GetFiles(imagePath, pattern));
+				}
+				files.Sort(StringComparer.OrdinalIgnoreCase);
+				FormList = files;
+				index = Math.Max(0, FormList.IndexOf(System.IO.Path.Combine(imagePath, imageFileName)));
+			}
+			if (FormList.Count == 0)
+			{
+				return;
+			}
+			index = (index % FormList.Count + FormList.Count) % FormList.Count;
+			curphotoViewer.Image = mycash.GetImage((string)FormList[index]);
+			curFormIndex = index;
+			WriteStatusBar();
+		}
+
+		public void movenext()
+		{
+			DisplayImage(curFormIndex + 1);
+		}
+
+		/// <summary>
+		/// Down gives the next photo, up the one before.
+		/// </summary>
+		public void form_MouseWheel(object sender, MouseEventArgs e)
+		{
+			DisplayImage(e.Delta < 0 ? curFormIndex + 1 : curFormIndex - 1);
+		}
+
+		public void RotateLeft()
+		{
+			curphotoViewer.RotateLeft();
+		}
+
+		public void RotateRight()
+		{
+			curphotoViewer.RotateRight();
+		}
+
+		public void ZoomFit()
+		{
+			curphotoViewer.ZoomFit();
+		}
+
+		public void Zoom100()
+		{
+			curphotoViewer.Zoom100();
+		}
+
+		/// <summary>
+		/// The photo's name, its place in the list, its size and the zoom.
+		/// </summary>
+		public void WriteStatusBar()
+		{
+			Image image = curphotoViewer.Image;
+			paneCaption1.Text = System.IO.Path.GetFileName((string)FormList[curFormIndex]) + "   " + (curFormIndex + 1) + "/" + FormList.Count
+				+ "   " + image.Width + " x " + image.Height + "   " + Math.Round(curphotoViewer.Zoom * 100) + "%";
+		}
+
+		public void FullScreen()
+		{
+			if (FullScreenFlag)
+			{
+				fformstate.Restore(this);
+			}
+			else
+			{
+				fformstate.Save(this);
+				WindowState = FormWindowState.Normal;
+				FormBorderStyle = FormBorderStyle.None;
+				Bounds = Screen.FromControl(this).Bounds;
+			}
+			FullScreenFlag = !FullScreenFlag;
+		}
+
+		/// <summary>
+		/// The slide show takes PictureContainer over the whole screen, under its control panel.
+		/// </summary>
+		public void SlideShow()
+		{
+			formSlideShow = new FormSlideShow(PictureContainer, this);
+			formSlideShow.Controls.Add(PictureContainer);
+			PictureContainer.BringToFront();
+			formSlideShow.Bounds = Screen.FromControl(this).Bounds;
+			formSlideShow.Show();
+			frm = new FormSlideCtrPanel();
+			frm.SetFormImageEditMain(this);
+			frm.Owner = formSlideShow;
+			frm.Show();
+		}
+
+		public void CancelSlideShow()
+		{
+			pnlContainer.Controls.Add(PictureContainer);
+			PictureContainer.BringToFront();
+			PictureContainer.ShowPanel2Border(true);
+			frm.Close();
+			formSlideShow.Close();
+		}
+
+		/// <summary>
+		/// Sets the slide speed track bar to the slide show's interval.
+		/// </summary>
+		public void SetSlideTrackBarValue()
+		{
+			slidePanelCtrl1.SlideSeconds = formSlideShow.SlideShowInterval / 1000;
+		}
 	}
 
 	public partial class FormSlideShow : Form
@@ -364,6 +491,26 @@ namespace dalnoZa
 			// Runs on Load, so the editor's track bar is synced each time the slide show form is
 			// first shown.
 			_mainform.SetSlideTrackBarValue();
+			timer1.Interval = slideShowInterval;
+			timer1.Start();
+		}
+
+		public int SlideShowInterval => slideShowInterval;
+
+		/// <summary>
+		/// PauseOrPlay 0 plays.
+		/// </summary>
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			if (PauseOrPlay == 0)
+			{
+				_mainform.movenext();
+			}
+		}
+
+		private void form_MouseWheel(object sender, MouseEventArgs e)
+		{
+			_mainform.form_MouseWheel(sender, e);
 		}
 
 		// dalnoZa.FormSlideShow
@@ -413,13 +560,12 @@ namespace dalnoZa
 
 		private FormImageEditMain frmImageEditMain;
 
-		public static string[] p_FilePattern;
+		public static string[] p_FilePattern = { "*.jpg", "*.jpeg", "*.bmp", "*.gif", "*.png", "*.tif" };
 
 		/// <summary>
-		/// MyAlbumFolder is get-only and this field is never assigned in the shown code, so its
-		/// value stays null here.
+		/// The album folder that MyAlbumFolder gives: "My Albums" under the user's pictures folder.
 		/// </summary>
-		private string myAlbumFolder;
+		private string myAlbumFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures), "My Albums");
 
 		private string viewType;
 
@@ -437,9 +583,15 @@ namespace dalnoZa
 		{
 		}
 
+		public static RegisterClass getInstance()
+		{
+			return registerClass ??= new RegisterClass();
+		}
+
 		// dalnoZa.RegisterClass
 		public FlyWebBrowser CurWebBrowser
 		{
+			get => curWebBrowser;
 			set
 			{
 				curWebBrowser = value;
@@ -467,6 +619,7 @@ namespace dalnoZa
 		// dalnoZa.RegisterClass
 		public FormFileExplorer FrmFileExplorer
 		{
+			get => frmFileExplorer;
 			set
 			{
 				frmFileExplorer = value;
@@ -483,9 +636,16 @@ namespace dalnoZa
 		}
 
 		//dalnoZa.RegisterClass
+		/// <summary>
+		/// Made when missing.
+		/// </summary>
 		public string MyAlbumFolder
 		{
-			get;
+			get
+			{
+				Directory.CreateDirectory(myAlbumFolder);
+				return myAlbumFolder;
+			}
 		}
 
 		// dalnoZa.RegisterClass
@@ -520,6 +680,7 @@ namespace dalnoZa
 		// dalnoZa.RegisterClass
 		public PhotoViewer CurPhotoViewer
 		{
+			get => curphotoViewer;
 			set
 			{
 				curphotoViewer = value;

@@ -8,6 +8,7 @@ public partial class FormMain
     private ToolStripButton toolStripButtonJpeg;
     private ToolStripButton toolStripButtonFileTypes;
     private ToolStripButton toolStripButtonWeb;
+    private ToolStripButton toolStripButtonEdit;
     private ToolStripButton toolStripButtonAbout;
 
     private void InitializeComponent()
@@ -16,6 +17,7 @@ public partial class FormMain
         this.toolStripButtonJpeg = new ToolStripButton();
         this.toolStripButtonFileTypes = new ToolStripButton();
         this.toolStripButtonWeb = new ToolStripButton();
+        this.toolStripButtonEdit = new ToolStripButton();
         this.toolStripButtonAbout = new ToolStripButton();
         this.toolStripMain.SuspendLayout();
         this.SuspendLayout();
@@ -26,6 +28,7 @@ public partial class FormMain
             this.toolStripButtonJpeg,
             this.toolStripButtonFileTypes,
             this.toolStripButtonWeb,
+            this.toolStripButtonEdit,
             this.toolStripButtonAbout});
         this.toolStripMain.Name = "toolStripMain";
         // 
@@ -46,6 +49,13 @@ public partial class FormMain
         this.toolStripButtonWeb.Name = "toolStripButtonWeb";
         this.toolStripButtonWeb.Text = "Web";
         this.toolStripButtonWeb.Click += new System.EventHandler(this.toolStripButtonWeb_Click);
+        // 
+        // toolStripButtonEdit
+        // 
+        this.toolStripButtonEdit.Enabled = false;
+        this.toolStripButtonEdit.Name = "toolStripButtonEdit";
+        this.toolStripButtonEdit.Text = "Edit";
+        this.toolStripButtonEdit.Click += new System.EventHandler(this.toolStripButtonEdit_Click);
         // 
         // toolStripButtonAbout
         // 

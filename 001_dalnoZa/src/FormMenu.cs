@@ -82,6 +82,66 @@ namespace dalnoZa
 		{
 			curphotoViewer = pView;
 		}
+
+		private readonly System.Collections.Generic.List<Type> plugins = new System.Collections.Generic.List<Type>();
+
+		/// <summary>
+		/// The tool windows for the tool mode: "single", the pages, red eye and text; "multi",
+		/// progress; "html", none.
+		/// </summary>
+		private void ListPlugin()
+		{
+			myAssembly = typeof(FormPageBase).Assembly;
+			foreach (Type type in myAssembly.GetTypes())
+			{
+				if (toolMode == "single" ? type.IsSubclassOf(typeof(FormPageBase)) || type == typeof(FormRedEye) || type == typeof(FormTextFont)
+					: toolMode == "multi" && type == typeof(FormProgress))
+				{
+					plugins.Add(type);
+				}
+			}
+			plugins.Sort((a, b) => string.CompareOrdinal(a.Name, b.Name));
+		}
+
+		private void InitializeMenu()
+		{
+			var band = new OutlookBarBand("Tools");
+			foreach (Type type in plugins)
+			{
+				band.Items.Add(new OutlookBarItem(type.Name.Replace("Form", "").Replace("Page", ""), type));
+			}
+			_outlookBar = new OutlookBar();
+			_outlookBar.Bands.Add(band);
+			_outlookBar.Dock = DockStyle.Fill;
+			Controls.Add(_outlookBar);
+		}
+
+		/// <summary>
+		/// Opens the tool under the mouse: a page shows the editor's photo, progress gets the photos
+		/// selected in the folder view.
+		/// </summary>
+		private void C_MouseDown(object sender, MouseEventArgs e)
+		{
+			OutlookBarItem item = _outlookBar.GetItemAt(e.Location);
+			if (item == null)
+			{
+				return;
+			}
+			meunObjectType = (Type)item.Tag;
+			menuObj = meunObjectType == typeof(FormProgress)
+				? new FormProgress(RegisterClass.getInstance().FrmFileExplorer.SelectedFiles)
+				: Activator.CreateInstance(meunObjectType);
+			if (menuObj is FormPageBase page && curphotoViewer != null)
+			{
+				page.pictureScrollPanel1.PictureBox.Image = curphotoViewer.Image;
+			}
+			((Form)menuObj).Show((Form)TopLevelControl);
+		}
+
+		private void C_MouseMove(object sender, MouseEventArgs e)
+		{
+			_outlookBar.Cursor = _outlookBar.GetItemAt(e.Location) == null ? Cursors.Default : Cursors.Hand;
+		}
 	}
 
 	public partial class FormFileExplorer : Form
@@ -344,6 +404,7 @@ namespace dalnoZa
 				{
 					myregclss.ViewType = "folder";
 				}
+				myregclss.FrmFileExplorer = this;
 				InitializeComponent();
 				// The native tree handle exists only after InitializeComponent, so this must
 				// follow it.
@@ -364,6 +425,7 @@ namespace dalnoZa
 				treeViewFavo.myTreeView.AfterSelect += new TreeViewEventHandler(OnFAvoTreeWnd_AfterSelect);
 				treeViewHis.myTreeView.AfterSelect += new TreeViewEventHandler(fTreeWndHis_AfterSelect);
 				treeViewHis.MouseDown += new MouseEventHandler(treeViewHis_MouseDown);
+				LoadTrees();
 				paneCaptionFolder.Text = MultiLanguage.MyLang.ReadEntry("c002", "FormFileExplorer");
 				paneCaptionFolder.Active = true;
 				// This menu is created after the view type is fixed and, unlike the editor's menu,

@@ -27,6 +27,7 @@ public partial class FormSetJpeg : Form
 
     private void buttonOk_Click(object sender, EventArgs e)
     {
+        RegisterClass.getInstance().JpegQulity = quality;
         DialogResult = DialogResult.OK;
         Close();
     }

@@ -16,4 +16,26 @@ public class FormState
     private FormBorderStyle borderStyle;
     private Rectangle bounds;
     private bool isMaximized = false;
+
+    /// <summary>
+    /// Keeps the form's state, border and bounds.
+    /// </summary>
+    public void Save(Form form)
+    {
+        isMaximized = form.WindowState == FormWindowState.Maximized;
+        windowState = form.WindowState;
+        borderStyle = form.FormBorderStyle;
+        bounds = form.Bounds;
+    }
+
+    /// <summary>
+    /// Gives the form back the state, border and bounds that Save kept.
+    /// </summary>
+    public void Restore(Form form)
+    {
+        form.WindowState = FormWindowState.Normal;
+        form.FormBorderStyle = borderStyle;
+        form.Bounds = bounds;
+        if (isMaximized) form.WindowState = windowState;
+    }
 }

@@ -1,9 +1,9 @@
 namespace MultiLanguage;
 
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using dalnoZa.Favorites;
 
 /// <summary>
 /// Reads the language file beside the exe: [Settings] Language names the language, and each of
@@ -11,41 +11,20 @@ using System.Windows.Forms;
 /// </summary>
 public static class MyLang
 {
-    public const string FileName = "Language.ini";
-    private static Dictionary<string, Dictionary<string, string>> sections;
-
-    private static Dictionary<string, string> Section(string name)
-    {
-        if (sections == null)
-        {
-            var read = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-            Dictionary<string, string> current = null;
-            foreach (string raw in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName)))
-            {
-                string line = raw.Trim();
-                if (line.StartsWith("[") && line.EndsWith("]"))
-                {
-                    current = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    read[line.Substring(1, line.Length - 2)] = current;
-                }
-                else if (current != null && line.IndexOf('=') > 0 && !line.StartsWith(";"))
-                {
-                    current[line.Substring(0, line.IndexOf('=')).Trim()] = line.Substring(line.IndexOf('=') + 1);
-                }
-            }
-            sections = read;
-        }
-        return sections.TryGetValue(name, out var section) ? section : new Dictionary<string, string>();
-    }
+    private static IniFile File => new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language.ini"));
 
     public static string ReadDefaultLanguage()
     {
-        return Section("Settings").TryGetValue("Language", out string language) ? language : "";
+        return File.IniReadValue("Settings", "Language");
     }
 
+    /// <summary>
+    /// A missing entry gives its id back.
+    /// </summary>
     public static string ReadEntry(string id, string section)
     {
-        return Section(ReadDefaultLanguage() + "." + section).TryGetValue(id, out string text) ? text : id;
+        string text = File.IniReadValue(ReadDefaultLanguage() + "." + section, id);
+        return text == "" ? id : text;
     }
 
     /// <summary>
@@ -53,13 +32,13 @@ public static class MyLang
     /// </summary>
     public static void ShowLanguage(Form form, string section)
     {
-        var entries = Section(ReadDefaultLanguage() + "." + (section ?? form.GetType().Name));
-        ShowLanguage(form, entries);
+        ShowLanguage(form, File, ReadDefaultLanguage() + "." + (section ?? form.GetType().Name));
     }
 
-    private static void ShowLanguage(Control control, Dictionary<string, string> entries)
+    private static void ShowLanguage(Control control, IniFile file, string section)
     {
-        if (entries.TryGetValue(control.Name, out string text)) control.Text = text;
-        foreach (Control child in control.Controls) ShowLanguage(child, entries);
+        string text = file.IniReadValue(section, control.Name);
+        if (text != "") control.Text = text;
+        foreach (Control child in control.Controls) ShowLanguage(child, file, section);
     }
 }

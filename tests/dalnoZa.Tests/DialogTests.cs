@@ -13,7 +13,7 @@ public class DialogTests
         using var main = new FormMain();
         main.Show();
         var strip = main.Find<ToolStrip>("toolStripMain");
-        Assert.Equal(new[] { "JPEG quality", "File types", "Web", "About" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+        Assert.Equal(new[] { "JPEG quality", "File types", "Web", "Edit", "About" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text));
         var about = new FormAbout();
         about.Show();
         about.Find<Label>("labelInfo").GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

@@ -25,4 +25,20 @@ public class IniFile
     }
 
     private string filePath;
+
+    /// <summary>
+    /// Reads the value of key in section from the file itself.
+    /// </summary>
+    public string IniReadValue(string section, string key)
+    {
+        string current = null;
+        foreach (string raw in System.IO.File.ReadAllLines(filePath))
+        {
+            string line = raw.Trim();
+            if (line.StartsWith("[") && line.EndsWith("]")) current = line.Substring(1, line.Length - 2);
+            else if (string.Equals(current, section, System.StringComparison.OrdinalIgnoreCase) && line.StartsWith(key + "=", System.StringComparison.OrdinalIgnoreCase))
+                return line.Substring(key.Length + 1);
+        }
+        return "";
+    }
 }

@@ -1,0 +1,10 @@
+namespace CustomControls;
+
+using System.Windows.Forms;
+
+/// <summary>
+/// The program's address box.
+/// </summary>
+public class BelriniaComboBox : ComboBox
+{
+}

@@ -1,0 +1,125 @@
+namespace dalnoZa
+{
+	using System.Windows.Forms;
+
+	public partial class FormImageEditMain
+	{
+		private ToolStrip fToolBarmain;
+		private ToolStripButton toolStripButtonRotateLeft;
+		private ToolStripButton toolStripButtonRotateRight;
+		private ToolStripButton toolStripButtonFullScreen;
+		private Timer timer2;
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.fToolBarmain = new ToolStrip();
+			this.toolStripButtonRotateLeft = new ToolStripButton();
+			this.toolStripButtonRotateRight = new ToolStripButton();
+			this.toolStripButtonFullScreen = new ToolStripButton();
+			this.pnlTask = new Panel();
+			this.splitter1 = new Splitter();
+			this.pnlContainer = new Panel();
+			this.splitter3 = new Splitter();
+			this.panel1 = new Panel();
+			this.slidePanelCtrl1 = new element.Contol.SlidePanelCtrl();
+			this.paneCaption1 = new dalnoZa.panes.PaneCaption();
+			this.paneCaption2 = new dalnoZa.panes.PaneCaption();
+			this.panRight = new Panel();
+			this.collapsibleSplitter1 = new NJFLib.Controls.CollapsibleSplitter();
+			this.PictureContainer = new dalnoZa.Tools.ImageProcess.PictureScrollPanel();
+			this.pnlUploadRight = new Panel();
+			this.listviewUploadfiles = new ListView();
+			this.columnHeader3 = new ColumnHeader();
+			this.columnHeader4 = new ColumnHeader();
+			this.columnHeader5 = new ColumnHeader();
+			this.toolBarthumbnail = new ToolStrip();
+			this.fePingYin = new ToolStripButton();
+			this.toolStripSeparator3 = new ToolStripSeparator();
+			this.feShunXu = new ToolStripButton();
+			this.timer1 = new Timer(this.components);
+			this.timer2 = new Timer(this.components);
+			this.timerSearchoperation = new Timer(this.components);
+			this.timerfileadd = new Timer(this.components);
+			this.toolTip1 = new ToolTip(this.components);
+			this.saveFileDialog1 = new SaveFileDialog();
+			this.imageListSystemIcons = new ImageList(this.components);
+			this.SuspendLayout();
+			this.fToolBarmain.Items.AddRange(new ToolStripItem[] { this.toolStripButtonRotateLeft, this.toolStripButtonRotateRight, this.toolStripButtonFullScreen });
+			this.fToolBarmain.Name = "fToolBarmain";
+			this.fToolBarmain.GotFocus += new System.EventHandler(this.OnToolBarMain_GGotFocus);
+			this.toolStripButtonRotateLeft.Name = "toolStripButtonRotateLeft";
+			this.toolStripButtonRotateLeft.Text = "Rotate left";
+			this.toolStripButtonRotateLeft.Click += new System.EventHandler(this.fToolBar1_buttonRotateLeft);
+			this.toolStripButtonRotateRight.Name = "toolStripButtonRotateRight";
+			this.toolStripButtonRotateRight.Text = "Rotate right";
+			this.toolStripButtonRotateRight.Click += new System.EventHandler(this.fToolBar1_buttonRotateRight);
+			this.toolStripButtonFullScreen.Name = "toolStripButtonFullScreen";
+			this.toolStripButtonFullScreen.Text = "Full screen";
+			this.toolStripButtonFullScreen.Click += new System.EventHandler(this.fToolBarmain_ToolbarFullscreenClick);
+			this.paneCaption2.Dock = DockStyle.Top;
+			this.paneCaption2.Name = "paneCaption2";
+			this.panel1.Dock = DockStyle.Fill;
+			this.panel1.Name = "panel1";
+			this.fePingYin.Name = "fePingYin";
+			this.fePingYin.Text = "By name";
+			this.feShunXu.Name = "feShunXu";
+			this.feShunXu.Text = "In order";
+			this.toolBarthumbnail.Items.AddRange(new ToolStripItem[] { this.fePingYin, this.toolStripSeparator3, this.feShunXu });
+			this.toolBarthumbnail.Name = "toolBarthumbnail";
+			this.pnlTask.Controls.Add(this.panel1);
+			this.pnlTask.Controls.Add(this.toolBarthumbnail);
+			this.pnlTask.Controls.Add(this.paneCaption2);
+			this.pnlTask.Dock = DockStyle.Left;
+			this.pnlTask.Name = "pnlTask";
+			this.pnlTask.Visible = false;
+			this.splitter1.Name = "splitter1";
+			this.splitter1.Visible = false;
+			this.splitter3.Name = "splitter3";
+			this.splitter3.Visible = false;
+			this.listviewUploadfiles.Columns.AddRange(new ColumnHeader[] { this.columnHeader3, this.columnHeader4, this.columnHeader5 });
+			this.listviewUploadfiles.Dock = DockStyle.Fill;
+			this.listviewUploadfiles.Name = "listviewUploadfiles";
+			this.listviewUploadfiles.SmallImageList = this.imageListSystemIcons;
+			this.pnlUploadRight.Controls.Add(this.listviewUploadfiles);
+			this.pnlUploadRight.Dock = DockStyle.Right;
+			this.pnlUploadRight.Name = "pnlUploadRight";
+			this.pnlUploadRight.Visible = false;
+			this.paneCaption1.Active = true;
+			this.paneCaption1.Dock = DockStyle.Top;
+			this.paneCaption1.Name = "paneCaption1";
+			this.PictureContainer.Dock = DockStyle.Fill;
+			this.PictureContainer.Name = "PictureContainer";
+			this.slidePanelCtrl1.Dock = DockStyle.Bottom;
+			this.slidePanelCtrl1.Name = "slidePanelCtrl1";
+			this.slidePanelCtrl1.SlideShowClick += new System.EventHandler(this.slidePanelCtrl1_SlideShowClick);
+			this.pnlContainer.Controls.Add(this.PictureContainer);
+			this.pnlContainer.Controls.Add(this.paneCaption1);
+			this.pnlContainer.Controls.Add(this.slidePanelCtrl1);
+			this.pnlContainer.Dock = DockStyle.Fill;
+			this.pnlContainer.Name = "pnlContainer";
+			this.collapsibleSplitter1.ControlToHide = this.panRight;
+			this.collapsibleSplitter1.Dock = DockStyle.Right;
+			this.collapsibleSplitter1.Name = "collapsibleSplitter1";
+			this.panRight.Dock = DockStyle.Right;
+			this.panRight.Name = "panRight";
+			this.panRight.Width = 200;
+			this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
+			this.ClientSize = new System.Drawing.Size(900, 600);
+			this.Controls.Add(this.pnlContainer);
+			this.Controls.Add(this.splitter3);
+			this.Controls.Add(this.pnlUploadRight);
+			this.Controls.Add(this.collapsibleSplitter1);
+			this.Controls.Add(this.panRight);
+			this.Controls.Add(this.splitter1);
+			this.Controls.Add(this.pnlTask);
+			this.Controls.Add(this.fToolBarmain);
+			this.Name = "FormImageEditMain";
+			this.Text = "dalnoZa";
+			this.Load += new System.EventHandler(this.FormImageEditMain_Load);
+			this.PreviewKeyDown += new PreviewKeyDownEventHandler(this.fFrmImageEditMain_PreviewKeyDown);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

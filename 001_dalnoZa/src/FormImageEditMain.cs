@@ -212,6 +212,7 @@ namespace dalnoZa
 			// all three must get the same instance so edits from any of them act on the shown
 			// image.
 			curphotoViewer = new PhotoViewer();
+			curphotoViewer.ActionFinished += fPhotoViewer_ActionFinished;
 			PictureContainer.SetPictureBox(curphotoViewer);
 			PictureContainer.SetPictureBoxBackColor(SystemColors.AppWorkspace);
 			// FormMenu must be constructed after the view type is set above, because its
@@ -222,7 +223,6 @@ namespace dalnoZa
 			FrmMenu.TopLevel = false;
 			FrmMenu.FormBorderStyle = FormBorderStyle.None;
 			FrmMenu.Dock = DockStyle.Fill;
-			curphotoViewer.ActionFinished += fPhotoViewer_ActionFinished;
 			FrmMenu.SetPhotoViewer(curphotoViewer);
 			FrmMenu.Visible = true;
 			panRight.Controls.Add(FrmMenu);
@@ -325,11 +325,11 @@ namespace dalnoZa
 				var files = new ArrayList();
 				foreach (string pattern in RegisterClass.p_FilePattern)
 				{
-					files.AddRange(System.IO.Directory.GetFiles(imagePath, pattern));
+					files.AddRange(Directory.GetFiles(imagePath, pattern));
 				}
 				files.Sort(StringComparer.OrdinalIgnoreCase);
 				FormList = files;
-				index = Math.Max(0, FormList.IndexOf(System.IO.Path.Combine(imagePath, imageFileName)));
+				index = Math.Max(0, FormList.IndexOf(Path.Combine(imagePath, imageFileName)));
 			}
 			if (FormList.Count == 0)
 			{
@@ -380,7 +380,7 @@ namespace dalnoZa
 		public void WriteStatusBar()
 		{
 			Image image = curphotoViewer.Image;
-			paneCaption1.Text = System.IO.Path.GetFileName((string)FormList[curFormIndex]) + "   " + (curFormIndex + 1) + "/" + FormList.Count
+			paneCaption1.Text = Path.GetFileName((string)FormList[curFormIndex]) + "   " + (curFormIndex + 1) + "/" + FormList.Count
 				+ "   " + image.Width + " x " + image.Height + "   " + Math.Round(curphotoViewer.Zoom * 100) + "%";
 		}
 

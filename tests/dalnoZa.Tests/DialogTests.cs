@@ -16,8 +16,7 @@ public class DialogTests
         Assert.Equal(new[] { "JPEG quality", "File types", "Web", "Edit", "About" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text));
         var about = new FormAbout();
         about.Show();
-        about.Find<Label>("labelInfo").GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Invoke(about.Find<Label>("labelInfo"), new object[] { System.EventArgs.Empty });
+        about.Find<Label>("labelInfo").Raise("OnClick", System.EventArgs.Empty);
         Assert.True(about.IsDisposed);
     }
 

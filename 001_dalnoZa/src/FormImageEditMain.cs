@@ -485,6 +485,18 @@ namespace dalnoZa
 			pictureScrollPanel1.ShowPanel2Border(false);
 		}
 
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
 		// dalnoZa.FormSlideShow
 		private void FormSlideShow_Load(object sender, EventArgs e)
 		{

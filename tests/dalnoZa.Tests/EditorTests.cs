@@ -84,6 +84,7 @@ public class EditorTests
 
         show.Find<ToolStrip>("fToolbarSlideCtr").Items["toolStripButtonCancel"].PerformClick();
         Assert.True(show.IsDisposed);
+        Assert.False(timer.Enabled);
         Assert.Same(editor.Find<Panel>("pnlContainer"), container.Parent);
     }
 

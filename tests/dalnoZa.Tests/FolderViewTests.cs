@@ -130,7 +130,9 @@ public class FolderViewTests
         string shortcut = Path.Combine(profile, "Favorites", "test " + Guid.NewGuid() + ".url");
         Directory.CreateDirectory(Path.GetDirectoryName(shortcut));
         File.WriteAllText(shortcut, "[InternetShortcut]\r\nURL=http://localhost/favorite\r\n");
-        File.WriteAllText(UrlHistoryLibrary.UrlHistoryWrapperClass.FilePath, "http://localhost/visited\n");
+        string historyFile = UrlHistoryLibrary.UrlHistoryWrapperClass.FilePath;
+        string keptHistory = File.Exists(historyFile) ? File.ReadAllText(historyFile) : null;
+        File.WriteAllText(historyFile, "http://localhost/visited\n");
         try
         {
             using var main = Helpers.Start();
@@ -151,7 +153,10 @@ public class FolderViewTests
         finally
         {
             File.Delete(shortcut);
-            File.Delete(UrlHistoryLibrary.UrlHistoryWrapperClass.FilePath);
+            if (keptHistory == null)
+                File.Delete(historyFile);
+            else
+                File.WriteAllText(historyFile, keptHistory);
         }
     }
 

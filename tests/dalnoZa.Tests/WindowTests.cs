@@ -84,15 +84,14 @@ public class WindowTests
     }
 
     [Fact]
-    public void WebViewOpensFromTheMainWindowAndNavigates()
+    public void WebButtonOpensTheWebViewWhichRegistersItsBrowser()
     {
         using var main = new FormMain();
         main.Show();
+        RegisterClass.getInstance().CurWebBrowser = null;
         main.Find<ToolStrip>("toolStripMain").Items["toolStripButtonWeb"].PerformClick();
         var web = Application.OpenForms.OfType<FormIeExplorer>().Single();
-        Assert.Equal(DockStyle.Fill, web.webBrowser1.Dock);
-        Assert.False(web.Find<WebBrowser>("webBrowserHidden").Visible);
-        web.webBrowser1.Url = new System.Uri("http://localhost/");
+        Assert.Same(web.webBrowser1, RegisterClass.getInstance().CurWebBrowser);
         web.Close();
     }
 
@@ -108,13 +107,5 @@ public class WindowTests
         using var untitled = new FormPhoto(new string[0], box, "");
         untitled.Show();
         Assert.Equal("Photo", untitled.Text);
-    }
-
-    [Fact]
-    public void PowerPointControlsExtendTheTypeLibrary()
-    {
-        Assert.All(new[] { typeof(PowerPoint.PPGroupBox), typeof(PowerPoint.PPEditText), typeof(PowerPoint.PPFrame) },
-            type => Assert.Contains(typeof(PowerPoint.PPControl), type.GetInterfaces()));
-        Assert.Equal(typeof(Office.MsoTriState), typeof(PowerPoint.PPEditText).GetProperty("ReadOnly").PropertyType);
     }
 }

@@ -46,7 +46,6 @@ namespace dalnoZa
 
 		private IContainer components;
 
-		// dalnoZa.FormSlideCtrPanel
 		public FormSlideCtrPanel()
 		{
 			InitializeComponent();
@@ -55,19 +54,16 @@ namespace dalnoZa
 			MouseWheel += new MouseEventHandler(form_MouseWheel);
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		public void SetFormImageEditMain(FormImageEditMain fMain)
 		{
 			_mainform = fMain;
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		private void lblCloseWindow_MouseDown(object sender, MouseEventArgs e)
 		{
 			Close();
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		private void lblCancelSlideShow_Click(object sender, EventArgs e)
 		{
 			// These handlers assume SetFormImageEditMain has been called; with _mainform still
@@ -75,19 +71,16 @@ namespace dalnoZa
 			_mainform.CancelSlideShow();
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		private void lblZoomExtend_Click(object sender, EventArgs e)
 		{
 			_mainform.ZoomFit();
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		private void lblZoom100_Click(object sender, EventArgs e)
 		{
 			_mainform.Zoom100();
 		}
 
-		// dalnoZa.FormSlideCtrPanel
 		private void toolBarButtonRotate_Click(object sender, EventArgs e)
 		{
 			_mainform.movenext();
@@ -190,7 +183,6 @@ namespace dalnoZa
 
 		private FormState fformstate = new FormState();
 
-		// dalnoZa.FormImageEditMain
 		public FormImageEditMain()
 		{
 			// The registry is a single shared instance, so the view type set here is also what
@@ -237,77 +229,64 @@ namespace dalnoZa
 			RegisterClass.SetGlobalActionGuid(operation);
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void FormImageEditMain_Load(object sender, EventArgs e)
 		{
 		}
 
-		// dalnoZa.FormImageEditMain
 		public void DisplayActiveImage()
 		{
 			// Redisplays whatever index is current without changing it.
 			DisplayImage(curFormIndex);
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void fFrmImageEditMain_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 		}
 
-		// dalnoZa.FormImageEditMain
 		public void SetImageFileName(string FileName)
 		{
 			imageFileName = FileName;
 		}
 
-		// dalnoZa.FormImageEditMain
 		public void SetImagePath(string Path)
 		{
 			imagePath = Path;
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void fToolBar1_buttonRotateLeft(object sender, EventArgs e)
 		{
 			RotateLeft();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void fToolBar1_buttonRotateRight(object sender, EventArgs e)
 		{
 			RotateRight();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void slidePanelCtrl1_SlideShowClick(object sender, EventArgs e)
 		{
 			SlideShow();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void fToolBarmain_ToolbarFullscreenClick(object sender, EventArgs e)
 		{
 			FullScreen();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void fPhotoViewer_ActionFinished(object sender, ActionFinishedEventArgs e)
 		{
 			WriteStatusBar();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void OnToolBarMain_GGotFocus(object sender, EventArgs e)
 		{
 			PictureContainer.Focus();
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void buttonUpload_Click(object sender, EventArgs e)
 		{
 		}
 
-		// dalnoZa.FormImageEditMain
 		private void timer2_Tick(object sender, EventArgs e)
 		{
 			Cursor.Current = Cursors.Default;
@@ -450,7 +429,6 @@ namespace dalnoZa
 
 		private string showMode = "";
 
-		// dalnoZa.FormSlideShow
 		public FormSlideShow()
 		{
 			InitializeComponent();
@@ -473,7 +451,6 @@ namespace dalnoZa
 			set;
 		}
 
-		// dalnoZa.FormSlideShow
 		public FormSlideShow(PictureScrollPanel pScrollPanel, FormImageEditMain fMain)
 		{
 			InitializeComponent();
@@ -497,7 +474,6 @@ namespace dalnoZa
 			base.Dispose(disposing);
 		}
 
-		// dalnoZa.FormSlideShow
 		private void FormSlideShow_Load(object sender, EventArgs e)
 		{
 			// Runs on Load, so the editor's track bar is synced each time the slide show form is
@@ -525,19 +501,16 @@ namespace dalnoZa
 			_mainform.form_MouseWheel(sender, e);
 		}
 
-		// dalnoZa.FormSlideShow
 		private void fToolbarSlideCtr_ToolbarFastForwardClick(object sender, EventArgs e)
 		{
 			_mainform.movenext();
 		}
 
-		// dalnoZa.FormSlideShow
 		private void fToolbarSlideCtr_ToolbarCancelSlideShowClick(object sender, EventArgs e)
 		{
 			_mainform.CancelSlideShow();
 		}
 
-		// dalnoZa.FormSlideShow
 		public string ShowMode
 		{
 			set
@@ -590,7 +563,6 @@ namespace dalnoZa
 
 		private FormMain frmMain;
 
-		// dalnoZa.RegisterClass
 		private RegisterClass()
 		{
 		}
@@ -600,7 +572,6 @@ namespace dalnoZa
 			return registerClass ??= new RegisterClass();
 		}
 
-		// dalnoZa.RegisterClass
 		public FlyWebBrowser CurWebBrowser
 		{
 			get => curWebBrowser;
@@ -610,7 +581,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public CustomControls.BelriniaComboBox UrlAddressComboBox
 		{
 			set
@@ -619,7 +589,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public ToolStripProgressBar ToolStripProgressBar
 		{
 			set
@@ -628,7 +597,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public FormFileExplorer FrmFileExplorer
 		{
 			get => frmFileExplorer;
@@ -638,7 +606,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public FormImageEditMain FrmImageEditMain
 		{
 			set
@@ -647,7 +614,6 @@ namespace dalnoZa
 			}
 		}
 
-		//dalnoZa.RegisterClass
 		/// <summary>
 		/// Made when missing.
 		/// </summary>
@@ -660,7 +626,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public string ViewType
 		{
 			get
@@ -673,7 +638,6 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public FormMain FrmMain
 		{
 			set
@@ -682,14 +646,12 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public void SetToolBarState(int state)
 		{
 			// Throws if FrmMain has not been set before this call.
 			frmMain.SetButtonstate(state);
 		}
 
-		// dalnoZa.RegisterClass
 		public PhotoViewer CurPhotoViewer
 		{
 			get => curphotoViewer;
@@ -699,14 +661,12 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.RegisterClass
 		public static void SetGlobalActionGuid(string guid)
 		{
 			// Writes straight to the library's static, so the last caller wins across all windows.
 			ImageLib.util.GlobalActionHash.curguid = guid;
 		}
 
-		//dalnoZa.RegisterClass
 		public long JpegQulity
 		{
 			set

@@ -48,7 +48,6 @@ namespace dalnoZa
 
 		private IContainer components = null;
 
-		// dalnoZa.FormMenu
 		public FormMenu()
 		{
 			RegisterClass frg_class = RegisterClass.getInstance();
@@ -77,7 +76,6 @@ namespace dalnoZa
 			_outlookBar.MouseMove += new MouseEventHandler(C_MouseMove);
 		}
 
-		// dalnoZa.FormMenu
 		public void SetPhotoViewer(PhotoViewer pView)
 		{
 			curphotoViewer = pView;
@@ -390,7 +388,6 @@ namespace dalnoZa
 
 		private string titleText = MultiLanguage.MyLang.ReadEntry("c001", "FormFileExplorer");
 
-		// dalnoZa.FormFileExplorer
 		public FormFileExplorer()
 		{
 			// Any failure during setup is swallowed, so the form can open with some handlers or
@@ -443,81 +440,67 @@ namespace dalnoZa
 			}
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void treeNode_AfterSelect(object sender, TreeViewEventArgs e)
 		{
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void control_Click(object sender, EventArgs e)
 		{
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void treeNode_BeforeSelect(object sender, TreeViewCancelEventArgs e)
 		{
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void treeWnd_DragOver(object sender, DragEventArgs e)
 		{
 			HandleTreeDragOver(sender, e);
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void treeWnd_DragDrop(object sender, DragEventArgs e)
 		{
 			HandleTreeDragDrop(sender, e);
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void treeWnd_ItemDrag(object sender, ItemDragEventArgs e)
 		{
 			HandleTreeItemDrag(sender, e);
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void toolBarButtonDesktop_Click_1(object sender, ToolStripItemClickedEventArgs e)
 		{
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void panel1_Enter(object sender, EventArgs e)
 		{
 			paneCaptionFolder.Active = true;
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void panel4_Enter(object sender, EventArgs e)
 		{
 			paneCaptionFolder.Active = false;
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void toolBarButtonCut_Click(object sender, EventArgs e)
 		{
 			CopyOrCutToClipboard(CFileClipboard.filemovetype.Cut);
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void OnTbtnCopy_Click(object sender, EventArgs e)
 		{
 			CopyOrCutToClipboard(CFileClipboard.filemovetype.Copy);
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void listViewMyFiles_ColumnWidthChanging_1(object sender, DrawListViewColumnHeaderEventArgs e)
 		{
 			// Leaves the header drawing to the system.
 			e.DrawDefault = true;
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void toolStripButtonBack_Click(object sender, EventArgs e)
 		{
 		}
 
-		// dalnoZa.FormFileExplorer
 		private void RefreshLayout()
 		{
 		}

@@ -23,7 +23,7 @@ namespace FileBox
 		fdlg_add=false;
 		InitializeComponent();
 	}
-	public FormPhoto(string[] CL,PhotoBox PX,string Text)
+	public FormPhoto(string[] files,PhotoBox photoBox,string title)
 	{
 		//
 		// Required for Windows Form Designer support
@@ -31,11 +31,11 @@ namespace FileBox
 		img_path=null;
 		fdlg_add=false;
 		InitializeComponent();
-		arr_files=CL;
-		pb=PX;
+		arr_files=files;
+		pb=photoBox;
 		// Runs after InitializeComponent so a custom title isn't overwritten; an empty string
 		// keeps the default title.
-		if(Text!="")this.Text=Text;
+		if(title!="")this.Text=title;
 	}
 	private void Form_Language_Changed(object sender, EventArgs e)
 	{

@@ -229,7 +229,7 @@ namespace dalnoZa
 			this.listViewMyFiles.Name = "listViewMyFiles";
 			this.listViewMyFiles.ContextMenuStrip = this.contextMenuStripFolder;
 			this.listViewMyFiles.HideSelection = false;
-			this.listViewMyFiles.DrawColumnHeader += new DrawListViewColumnHeaderEventHandler(this.listViewMyFiles_ColumnWidthChanging_1);
+			this.listViewMyFiles.DrawColumnHeader += new DrawListViewColumnHeaderEventHandler(this.listViewMyFiles_DrawColumnHeader);
 			this.listViewMyFiles.ItemDrag += new ItemDragEventHandler(this.listViewMyFiles_ItemDrag);
 			this.listViewMyFiles.SelectedIndexChanged += new System.EventHandler(this.listViewMyFiles_SelectedIndexChanged);
 			this.panel4.Controls.Add(this.listViewMyFiles);

@@ -214,7 +214,7 @@ public partial class FormFileExplorer
         if (node != null) treeViewAlbum.myTreeView.SelectedNode = node;
     }
 
-    private void OnFAvoTreeWnd_AfterSelect(object sender, TreeViewEventArgs e)
+    private void OnFavoTreeWnd_AfterSelect(object sender, TreeViewEventArgs e)
     {
         string path = (string)e.Node.Tag;
         if (path.EndsWith(".url", StringComparison.OrdinalIgnoreCase))

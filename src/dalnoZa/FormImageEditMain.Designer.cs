@@ -47,7 +47,7 @@ namespace dalnoZa
 			this.SuspendLayout();
 			this.fToolBarmain.Items.AddRange(new ToolStripItem[] { this.toolStripButtonRotateLeft, this.toolStripButtonRotateRight, this.toolStripButtonFullScreen });
 			this.fToolBarmain.Name = "fToolBarmain";
-			this.fToolBarmain.GotFocus += new System.EventHandler(this.OnToolBarMain_GGotFocus);
+			this.fToolBarmain.GotFocus += new System.EventHandler(this.OnToolBarMain_GotFocus);
 			this.toolStripButtonRotateLeft.Name = "toolStripButtonRotateLeft";
 			this.toolStripButtonRotateLeft.Text = "Rotate left";
 			this.toolStripButtonRotateLeft.Click += new System.EventHandler(this.fToolBar1_buttonRotateLeft);

@@ -102,7 +102,7 @@ namespace dalnoZa
 
 		private bool MouseWheelFlag;
 
-		private ImageCash mycash = new ImageCash();
+		private ImageCash imageCache = new ImageCash();
 
 		private FormMenu FrmMenu;
 
@@ -181,22 +181,22 @@ namespace dalnoZa
 
 		private IContainer components = null;
 
-		private FormState fformstate = new FormState();
+		private FormState formState = new FormState();
 
 		public FormImageEditMain()
 		{
 			// The registry is a single shared instance, so the view type set here is also what
 			// FormMenu reads when it is built a few lines below.
-			RegisterClass myregclss = RegisterClass.getInstance();
+			RegisterClass registry = RegisterClass.getInstance();
 			// An empty or null view type means no other window has claimed one yet; only then is
 			// this window's own type set, so an existing value is never overwritten.
-			if (myregclss.ViewType == "" || myregclss.ViewType == null)
+			if (registry.ViewType == "" || registry.ViewType == null)
 			{
-				myregclss.ViewType = "eidtimage";
+				registry.ViewType = "eidtimage";
 			}
 			// Registered before InitializeComponent so other windows can reach this form through
 			// the registry even while its controls are being created.
-			myregclss.FrmImageEditMain = this;
+			registry.FrmImageEditMain = this;
 			InitializeComponent();
 			MouseWheel += new MouseEventHandler(form_MouseWheel);
 			PictureContainer.ShowToolBar(false);
@@ -218,7 +218,7 @@ namespace dalnoZa
 			FrmMenu.SetPhotoViewer(curphotoViewer);
 			FrmMenu.Visible = true;
 			panRight.Controls.Add(FrmMenu);
-			myregclss.CurPhotoViewer = curphotoViewer;
+			registry.CurPhotoViewer = curphotoViewer;
 			// The field starts empty, so a new action guid is generated for every new editor
 			// window.
 			if (operation == "")
@@ -278,7 +278,7 @@ namespace dalnoZa
 			WriteStatusBar();
 		}
 
-		private void OnToolBarMain_GGotFocus(object sender, EventArgs e)
+		private void OnToolBarMain_GotFocus(object sender, EventArgs e)
 		{
 			PictureContainer.Focus();
 		}
@@ -315,7 +315,7 @@ namespace dalnoZa
 				return;
 			}
 			index = (index % FormList.Count + FormList.Count) % FormList.Count;
-			curphotoViewer.Image = mycash.GetImage((string)FormList[index]);
+			curphotoViewer.Image = imageCache.GetImage((string)FormList[index]);
 			curFormIndex = index;
 			WriteStatusBar();
 		}
@@ -367,11 +367,11 @@ namespace dalnoZa
 		{
 			if (FullScreenFlag)
 			{
-				fformstate.Restore(this);
+				formState.Restore(this);
 			}
 			else
 			{
-				fformstate.Save(this);
+				formState.Save(this);
 				WindowState = FormWindowState.Normal;
 				FormBorderStyle = FormBorderStyle.None;
 				Bounds = Screen.FromControl(this).Bounds;
@@ -537,7 +537,7 @@ namespace dalnoZa
 
 		private FlyWebBrowser curWebBrowser;
 
-		private CustomControls.BelriniaComboBox adderssComboBox;
+		private CustomControls.BelriniaComboBox addressComboBox;
 
 		private ToolStripProgressBar toolStripProgressBar1;
 
@@ -557,9 +557,9 @@ namespace dalnoZa
 		private PhotoViewer curphotoViewer;
 
 		/// <summary>
-		/// JPEG quality on the usual 0 to 100 scale; 95 is the default until JpegQulity is set.
+		/// JPEG quality on the usual 0 to 100 scale; 95 is the default until JpegQuality is set.
 		/// </summary>
-		private long jpegQulity = 95;
+		private long jpegQuality = 95;
 
 		private FormMain frmMain;
 
@@ -585,7 +585,7 @@ namespace dalnoZa
 		{
 			set
 			{
-				this.adderssComboBox = value;
+				this.addressComboBox = value;
 			}
 		}
 
@@ -667,11 +667,11 @@ namespace dalnoZa
 			ImageLib.util.GlobalActionHash.curguid = guid;
 		}
 
-		public long JpegQulity
+		public long JpegQuality
 		{
 			set
 			{
-				jpegQulity = value;
+				jpegQuality = value;
 			}
 		}
 	}

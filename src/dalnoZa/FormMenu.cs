@@ -22,7 +22,7 @@ namespace dalnoZa
 
 		private Assembly myAssembly;
 
-		private Type meunObjectType;
+		private Type menuObjectType;
 
 		private object menuObj;
 
@@ -50,14 +50,14 @@ namespace dalnoZa
 
 		public FormMenu()
 		{
-			RegisterClass frg_class = RegisterClass.getInstance();
+			RegisterClass registry = RegisterClass.getInstance();
 			// The view type set by the window that creates this menu decides the mode: "folder"
 			// gives multi, "web" gives html, anything else, including null, gives single.
-			if (frg_class.ViewType == "folder")
+			if (registry.ViewType == "folder")
 			{
 				toolMode = "multi";
 			}
-			else if (frg_class.ViewType == "web")
+			else if (registry.ViewType == "web")
 			{
 				toolMode = "html";
 			}
@@ -72,8 +72,8 @@ namespace dalnoZa
 			// The outlook bar is created during menu setup, so the mouse handlers can only be
 			// attached after InitializeMenu.
 			InitializeMenu();
-			_outlookBar.MouseDown += new MouseEventHandler(C_MouseDown);
-			_outlookBar.MouseMove += new MouseEventHandler(C_MouseMove);
+			_outlookBar.MouseDown += new MouseEventHandler(outlookBar_MouseDown);
+			_outlookBar.MouseMove += new MouseEventHandler(outlookBar_MouseMove);
 		}
 
 		public void SetPhotoViewer(PhotoViewer pView)
@@ -118,17 +118,17 @@ namespace dalnoZa
 		/// Opens the tool under the mouse: a page shows the editor's photo, progress gets the photos
 		/// selected in the folder view.
 		/// </summary>
-		private void C_MouseDown(object sender, MouseEventArgs e)
+		private void outlookBar_MouseDown(object sender, MouseEventArgs e)
 		{
 			OutlookBarItem item = _outlookBar.GetItemAt(e.Location);
 			if (item == null)
 			{
 				return;
 			}
-			meunObjectType = (Type)item.Tag;
-			menuObj = meunObjectType == typeof(FormProgress)
+			menuObjectType = (Type)item.Tag;
+			menuObj = menuObjectType == typeof(FormProgress)
 				? new FormProgress(RegisterClass.getInstance().FrmFileExplorer.SelectedFiles)
-				: Activator.CreateInstance(meunObjectType);
+				: Activator.CreateInstance(menuObjectType);
 			if (menuObj is FormPageBase page && curphotoViewer != null)
 			{
 				page.pictureScrollPanel1.PictureBox.Image = curphotoViewer.Image;
@@ -136,7 +136,7 @@ namespace dalnoZa
 			((Form)menuObj).Show((Form)TopLevelControl);
 		}
 
-		private void C_MouseMove(object sender, MouseEventArgs e)
+		private void outlookBar_MouseMove(object sender, MouseEventArgs e)
 		{
 			_outlookBar.Cursor = _outlookBar.GetItemAt(e.Location) == null ? Cursors.Default : Cursors.Hand;
 		}
@@ -394,14 +394,14 @@ namespace dalnoZa
 			// panes missing and no error shown.
 			try
 			{
-				RegisterClass myregclss = RegisterClass.getInstance();
+				RegisterClass registry = RegisterClass.getInstance();
 				// Only the first window to open claims the view type, so FormMenu built below sees
 				// "folder" unless another window set a type earlier.
-				if (myregclss.ViewType == "" || myregclss.ViewType == null)
+				if (registry.ViewType == "" || registry.ViewType == null)
 				{
-					myregclss.ViewType = "folder";
+					registry.ViewType = "folder";
 				}
-				myregclss.FrmFileExplorer = this;
+				registry.FrmFileExplorer = this;
 				InitializeComponent();
 				// The native tree handle exists only after InitializeComponent, so this must
 				// follow it.
@@ -419,7 +419,7 @@ namespace dalnoZa
 				treeViewAlbum.myTreeView.DragOver += new DragEventHandler(treeViewAlbum_DragOver);
 				treeViewAlbum.myTreeView.ItemDrag += new ItemDragEventHandler(treeViewAlbum_ItemDrag);
 				treeViewAlbum.myTreeView.MouseDown += new MouseEventHandler(fTreeWndTask_MouseDown);
-				treeViewFavo.myTreeView.AfterSelect += new TreeViewEventHandler(OnFAvoTreeWnd_AfterSelect);
+				treeViewFavo.myTreeView.AfterSelect += new TreeViewEventHandler(OnFavoTreeWnd_AfterSelect);
 				treeViewHis.myTreeView.AfterSelect += new TreeViewEventHandler(fTreeWndHis_AfterSelect);
 				treeViewHis.MouseDown += new MouseEventHandler(treeViewHis_MouseDown);
 				LoadTrees();
@@ -491,7 +491,7 @@ namespace dalnoZa
 			CopyOrCutToClipboard(CFileClipboard.filemovetype.Copy);
 		}
 
-		private void listViewMyFiles_ColumnWidthChanging_1(object sender, DrawListViewColumnHeaderEventArgs e)
+		private void listViewMyFiles_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
 		{
 			// Leaves the header drawing to the system.
 			e.DrawDefault = true;

@@ -27,7 +27,7 @@ public partial class FormSetJpeg : Form
 
     private void buttonOk_Click(object sender, EventArgs e)
     {
-        RegisterClass.getInstance().JpegQulity = quality;
+        RegisterClass.getInstance().JpegQuality = quality;
         DialogResult = DialogResult.OK;
         Close();
     }

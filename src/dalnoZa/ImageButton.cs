@@ -7,7 +7,7 @@ namespace dalnoZa
 	{
 		public bool CouldSelect
 		{
-			set { this._ok = value; }
+			set { this._couldSelect = value; }
 		}
 
 		public bool Is_Select{get;set;}
@@ -19,7 +19,7 @@ namespace dalnoZa
 		/// <summary>
 		/// Defaults to false, so a button cannot be selected until CouldSelect sets it.
 		/// </summary>
-		bool _ok= false;//指示能否被选择,用于多个button排他性使用
+		bool _couldSelect= false;//指示能否被选择,用于多个button排他性使用
 		bool _Exists = false;
 		bool is_check = true;
 		bool movedown = true;

@@ -109,6 +109,6 @@ public class EditorTests
         form.Show();
         form.Find<NumericUpDown>("numericQuality").Value = 70;
         form.Find<Button>("buttonOk").PerformClick();
-        Assert.Equal(70L, RegisterClass.getInstance().Field<long>("jpegQulity"));
+        Assert.Equal(70L, RegisterClass.getInstance().Field<long>("jpegQuality"));
     }
 }

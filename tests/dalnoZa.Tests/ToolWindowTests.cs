@@ -73,9 +73,9 @@ public class ToolWindowTests
         var box = form.Find<TextBox>("BrushTextbox");
         box.Text = "Hello";
         box.Raise("OnKeyUp", new KeyEventArgs(Keys.O));
-        Assert.Equal("Hello", form.FontClasssTemp.Text);
+        Assert.Equal("Hello", form.FontClassTemp.Text);
         form.Find<NumericUpDown>("numericFontSize").Value = 30;
-        Assert.Equal(30f, form.FontClasssTemp.Font.Size);
+        Assert.Equal(30f, form.FontClassTemp.Font.Size);
     }
 
     [Fact]

@@ -16,7 +16,7 @@ namespace dalnoZa.Tools.ImageProcess
             this.buttonClose.Text = "Close";
             this.buttonClose.Click += new System.EventHandler(this.Close_Click);
             this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
-            this.pictureScrollPanel1.PictureBox.MouseUp += new MouseEventHandler(this.FormRGBPage_MouseUp);
+            this.pictureScrollPanel1.PictureBox.MouseUp += new MouseEventHandler(this.FormBrightnessPage_MouseUp);
             this.pictureScrollPanel1.PictureBox.MouseUp += new MouseEventHandler(this.pictureBoxPreview_MouseUp);
             this.Controls.Add(this.buttonClose);
             this.Name = "FormBrightnessPage";

@@ -34,7 +34,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormRGBPage_MouseUp(object sender, MouseEventArgs e)
+        private void FormBrightnessPage_MouseUp(object sender, MouseEventArgs e)
         {
             // Restores the normal cursor after a drag that changed it.
             Cursor.Current = Cursors.Arrow;

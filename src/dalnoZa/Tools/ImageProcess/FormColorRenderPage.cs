@@ -64,7 +64,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormRGBPage_MouseUp(object sender, MouseEventArgs e)
+        private void FormColorRenderPage_MouseUp(object sender, MouseEventArgs e)
         {
             Cursor.Current = Cursors.Arrow;
         }

@@ -17,7 +17,7 @@ namespace dalnoZa.Tools.ImageProcess
             this.Controls.Add(this.labelStatus);
             this.Name = "FormProgress";
             this.Text = "Progress";
-            this.FormClosing += new FormClosingEventHandler(this.FormProgess_Closing);
+            this.FormClosing += new FormClosingEventHandler(this.FormProgress_Closing);
             this.FormClosing += new FormClosingEventHandler(this.FormProgress_FormClosing);
             this.ResumeLayout(false);
         }

@@ -46,7 +46,7 @@ namespace dalnoZa.Tools.ImageProcess
             InitializeComponent();
         }
 
-        private void FormProgess_Closing(object Obj, FormClosingEventArgs e)
+        private void FormProgress_Closing(object Obj, FormClosingEventArgs e)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// Font settings held across edits; public so the caller can read them after the form
         /// closes.
         /// </summary>
-        public FontClass FontClasssTemp = new FontClass();
+        public FontClass FontClassTemp = new FontClass();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -39,14 +39,14 @@ namespace dalnoZa.Tools.ImageProcess
         }
 
         /// <summary>
-        /// Copies the text box, font and colour controls into FontClasssTemp.
+        /// Copies the text box, font and colour controls into FontClassTemp.
         /// </summary>
         private void buOk_Click()
         {
-            FontClasssTemp.Text = BrushTextbox.Text;
-            FontClasssTemp.Font = new System.Drawing.Font(comboBoxFont.Text, (float)numericFontSize.Value,
+            FontClassTemp.Text = BrushTextbox.Text;
+            FontClassTemp.Font = new System.Drawing.Font(comboBoxFont.Text, (float)numericFontSize.Value,
                 checkBox1.Checked ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
-            FontClasssTemp.Color = buttonColor.BackColor;
+            FontClassTemp.Color = buttonColor.BackColor;
         }
 
         /// <summary>

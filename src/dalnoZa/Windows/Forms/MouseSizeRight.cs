@@ -5,15 +5,15 @@ namespace dalnoZa.Windows.Forms
         /// <summary>
         /// Set once from the constructor argument; no member here changes it.
         /// </summary>
-        int key;
-        public MouseSizeRight(int key)
+        int offsetX;
+        public MouseSizeRight(int offsetX)
         {
-            this.key = key;
+            this.offsetX = offsetX;
         }
 
         public override void Action(int x, int y, System.Windows.Forms.Form form)
         {
-            form.Width = x - form.Left + key;
+            form.Width = x - form.Left + offsetX;
         }
     }
 }

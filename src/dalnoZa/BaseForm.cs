@@ -45,7 +45,7 @@ public class BaseForm : Form
     {
         // Keep this equal to captionBarHeight (27), or painting and hit testing disagree on where
         // the caption ends.
-        captionHeight = 27f;
+        captionHeight = captionBarHeight;
         // The resources must be embedded under the base name "dalnoZa.My". GetObject returns null
         // for a missing name, and the MakeTransparent calls would then throw.
         resources = new ResourceManager("dalnoZa.My", System.Reflection.Assembly.GetExecutingAssembly());

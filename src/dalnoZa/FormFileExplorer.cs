@@ -135,7 +135,7 @@ public partial class FormFileExplorer
     private void CopyOrCutToClipboard(CFileClipboard.filemovetype moveType)
     {
         var data = new DataObject(DataFormats.FileDrop, SelectedFiles);
-        data.SetData("Preferred DropEffect", new MemoryStream(BitConverter.GetBytes(moveType == CFileClipboard.filemovetype.Cut ? 2 : 1)));
+        data.SetData("Preferred DropEffect", new MemoryStream(BitConverter.GetBytes((int)(moveType == CFileClipboard.filemovetype.Cut ? DragDropEffects.Move : DragDropEffects.Copy))));
         Clipboard.SetDataObject(data, true);
     }
 
@@ -146,7 +146,7 @@ public partial class FormFileExplorer
     {
         IDataObject data = Clipboard.GetDataObject();
         if (CurFilePath == null || data == null || !data.GetDataPresent(DataFormats.FileDrop)) return;
-        bool cut = data.GetData("Preferred DropEffect") is MemoryStream effect && effect.ToArray()[0] == 2;
+        bool cut = data.GetData("Preferred DropEffect") is MemoryStream effect && effect.ToArray()[0] == (byte)DragDropEffects.Move;
         foreach (string source in (string[])data.GetData(DataFormats.FileDrop))
         {
             string destination = Path.Combine(CurFilePath, Path.GetFileName(source));

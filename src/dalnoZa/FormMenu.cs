@@ -133,7 +133,7 @@ namespace dalnoZa
 			{
 				page.pictureScrollPanel1.PictureBox.Image = curphotoViewer.Image;
 			}
-			((Form)menuObj).Show((Form)TopLevelControl);
+			((Form)menuObj).Show(TopLevelControl);
 		}
 
 		private void outlookBar_MouseMove(object sender, MouseEventArgs e)

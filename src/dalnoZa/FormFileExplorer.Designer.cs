@@ -71,7 +71,7 @@ namespace dalnoZa
 			this.toolStripButtonPaste = new ToolStripMenuItem();
 			this.toolStripPasteSpecial = new ToolStripMenuItem();
 			this.toolStripSeparator6 = new ToolStripSeparator();
-			this.toolStripButtonDelet = new ToolStripMenuItem();
+			this.toolStripButtonDelete = new ToolStripMenuItem();
 			this.toolStripButtonAddToSH = new ToolStripMenuItem();
 			this.toolStripSeparator7 = new ToolStripSeparator();
 			this.toolStripButtonViewInIE = new ToolStripMenuItem();
@@ -130,7 +130,7 @@ namespace dalnoZa
 			this.dsMnuStrip_GoToBack.Text = "Back";
 			this.toolStripButtonFavo.Name = "toolStripButtonFavo";
 			this.toolStripButtonFavo.Text = "Favorites";
-			this.contextMenuStripFolder.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.ToolStripMenuItemcuttoclipd, this.ToolStripMenuItemcopytoclipd, this.toolStripButtonPaste, this.toolStripPasteSpecial, this.toolStripSeparator6, this.toolStripButtonDelet, this.toolStripButtonAddToSH, this.toolStripSeparator7, this.toolStripButtonViewInIE, this.toolStripButtonFolderProperties, this.toolStripButtonMyComputerProperties });
+			this.contextMenuStripFolder.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.ToolStripMenuItemcuttoclipd, this.ToolStripMenuItemcopytoclipd, this.toolStripButtonPaste, this.toolStripPasteSpecial, this.toolStripSeparator6, this.toolStripButtonDelete, this.toolStripButtonAddToSH, this.toolStripSeparator7, this.toolStripButtonViewInIE, this.toolStripButtonFolderProperties, this.toolStripButtonMyComputerProperties });
 			this.contextMenuStripFolder.Name = "contextMenuStripFolder";
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.Text = "Open";
@@ -143,8 +143,8 @@ namespace dalnoZa
 			this.toolStripPasteSpecial.Name = "toolStripPasteSpecial";
 			this.toolStripPasteSpecial.Text = "Paste special";
 			this.toolStripSeparator6.Name = "toolStripSeparator6";
-			this.toolStripButtonDelet.Name = "toolStripButtonDelet";
-			this.toolStripButtonDelet.Text = "Delete";
+			this.toolStripButtonDelete.Name = "toolStripButtonDelete";
+			this.toolStripButtonDelete.Text = "Delete";
 			this.toolStripButtonAddToSH.Name = "toolStripButtonAddToSH";
 			this.toolStripButtonAddToSH.Text = "Add to albums";
 			this.toolStripSeparator7.Name = "toolStripSeparator7";

@@ -307,7 +307,7 @@ namespace dalnoZa
 
 		public ExplorerTreeViewWnd treeViewAlbum;
 
-		private ToolStripMenuItem toolStripButtonDelet;
+		private ToolStripMenuItem toolStripButtonDelete;
 
 		private ToolStripMenuItem toolStripEBurn;
 

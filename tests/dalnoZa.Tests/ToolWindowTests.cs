@@ -23,7 +23,7 @@ public class ToolWindowTests
     {
         var pages = new Dictionary<FormPageBase, string>
         {
-            [new FormSizePage()] = "buttonCancal", [new FormCropPage()] = "button10", [new FormBrightnessPage()] = "buttonClose",
+            [new FormSizePage()] = "buttonCancel", [new FormCropPage()] = "button10", [new FormBrightnessPage()] = "buttonClose",
             [new FormColorRenderPage()] = "buttonClose", [new FormRGBPage()] = "buttonClose",
         };
         foreach (var page in pages)

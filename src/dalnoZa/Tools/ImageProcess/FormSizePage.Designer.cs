@@ -7,13 +7,13 @@ namespace dalnoZa.Tools.ImageProcess
         private string m_outPath;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
-        private Button buttonCancal;
+        private Button buttonCancel;
 
         private void InitializeComponent()
         {
             this.radioButton1 = new RadioButton();
             this.radioButton2 = new RadioButton();
-            this.buttonCancal = new Button();
+            this.buttonCancel = new Button();
             this.SuspendLayout();
             this.radioButton1.Checked = true;
             this.radioButton1.Location = new System.Drawing.Point(370, 12);
@@ -28,14 +28,14 @@ namespace dalnoZa.Tools.ImageProcess
             this.radioButton2.Text = "Absolute size";
             this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
             this.radioButton2.Click += new System.EventHandler(this.OnAbsoluteSizeSelected);
-            this.buttonCancal.Location = new System.Drawing.Point(370, 340);
-            this.buttonCancal.Name = "buttonCancal";
-            this.buttonCancal.Size = new System.Drawing.Size(75, 23);
-            this.buttonCancal.Text = "Cancel";
-            this.buttonCancal.Click += new System.EventHandler(this.buttonCancal_Click);
+            this.buttonCancel.Location = new System.Drawing.Point(370, 340);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonCancel.Text = "Cancel";
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             this.Controls.Add(this.radioButton1);
             this.Controls.Add(this.radioButton2);
-            this.Controls.Add(this.buttonCancal);
+            this.Controls.Add(this.buttonCancel);
             this.Name = "FormSizePage";
             this.Text = "Size";
             this.ResumeLayout(false);

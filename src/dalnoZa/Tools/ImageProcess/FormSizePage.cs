@@ -41,7 +41,7 @@ namespace dalnoZa.Tools.ImageProcess
         /// Cancels button click event<br/>
         /// 取消按钮点击事件
         /// </summary>
-        private void buttonCancal_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }

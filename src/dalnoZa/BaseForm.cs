@@ -43,8 +43,7 @@ public class BaseForm : Form
             int wParam, int lParam);
     public BaseForm()
     {
-        // Keep this equal to captionBarHeight (27), or painting and hit testing disagree on where
-        // the caption ends.
+        // Taken from captionBarHeight, so painting and hit testing agree on where the caption ends.
         captionHeight = captionBarHeight;
         // The resources must be embedded under the base name "dalnoZa.My". GetObject returns null
         // for a missing name, and the MakeTransparent calls would then throw.
